@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityEngine.Advertisements;
+
+/// <summary>
+/// Sits on the end screen and requests a Unity Ads advertisement.
+/// </summary>
+public class EndMenu : MonoBehaviour
+{
+    void Start()
+    {
+    }
+    void Update()
+    {
+        Advertisement.Show();
+    }
+}
