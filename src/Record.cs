@@ -1,0 +1,4 @@
+public class Record
+{
+    public static int scoreValue;
+}
