@@ -8,9 +8,9 @@ public class EndMenu : MonoBehaviour
 {
     void Start()
     {
+        Advertisement.Show();
     }
     void Update()
     {
-        Advertisement.Show();
     }
 }
